@@ -233,9 +233,9 @@ public partial class MainView : UserControl
         // The binding updates FolderPath on every keystroke, so whatever text is currently in the
         // box is what gets saved.
         SettingsClass.codeFolderPath = viewModel.FolderPath;
-        // The file path is plain string concatenation with no separator added. A FolderPath of
-        // D:\codes\ yields D:\codes\ followed directly by the newPnach text.
-        SettingsClass.codeFilePath = viewModel.FolderPath + SettingsClass.newPnach;
+        // Path.Combine adds a separator only where the folder lacks one, so D:\codes and D:\codes\
+        // both yield D:\codes\ followed by the newPnach text.
+        SettingsClass.codeFilePath = System.IO.Path.Combine(viewModel.FolderPath, SettingsClass.newPnach);
         // Both path fields are set before SaveData so that the persisted data includes them, and
         // this handler never changes the displayed label.
         SettingsClass.SaveData();
