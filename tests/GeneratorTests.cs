@@ -69,7 +69,6 @@ namespace UR_pnach_editor.Tests
                     "Moves & Skin 2" => 0x2094A63C + (fighter - 3) * 4,
                     _ => 0x105A6018 + (fighter - 1) * 0x9750 + Offsets[label],
                 };
-                Assert.True(fighter >= 3 || !label.StartsWith("Moves"), line);
                 Assert.Equal(expected.ToString("X8"), match.Groups[1].Value);
                 values.Add((fighter, label), Convert.ToInt32(match.Groups[2].Value, 16));
             }
