@@ -160,6 +160,9 @@ namespace UR_pnach_editor.Tests
                 "patch=1,EE,105A601C,extended,000003E8",
             }, Written());
 
+            CreatePnach.SearchValues("105A6018", "105A6018", "1388");
+            Assert.Equal(new[] { "patch=1,EE,105A6018,extended,00001388" }, Written());
+
             CreatePnach.SearchValues("105A601C", "105A6018", "3E8");
             Assert.Empty(Written());
 
@@ -199,7 +202,7 @@ namespace UR_pnach_editor.Tests
                 1, 1, 1, 1, 1, 1, 1, 1, 1,
                 1000, 900, 800, 700, 600, 500, 800, 600, 400,
                 1, 1, 1, 1, 1, 1, 1, 1, 1,
-                0, 10, 255, 4095, 2000, 512, 7, 1000, 0,
+                0, 10, 255, 4095, 5000, -1, 7, 1000, 0,
                 false, true, false, true);
             string[] lines = Written();
 
@@ -221,7 +224,7 @@ namespace UR_pnach_editor.Tests
             }, lines.Take(13));
             Dictionary<(int, string), int> values = CheckLayout(lines);
             Assert.Equal(24, values.Count);
-            Assert.Equal(new[] { 0, 10, 255, 4095, 2000, 512, 3, 1, 500, 250, 0, 0 }, values.Where(pair => pair.Key.Item1 == 4).Select(pair => pair.Value));
+            Assert.Equal(new[] { 0, 10, 255, 4095, 5000, -1, 3, 1, 500, 250, 0, 0 }, values.Where(pair => pair.Key.Item1 == 4).Select(pair => pair.Value));
         }
 
         [Fact]

@@ -177,8 +177,8 @@ namespace UR_pnach_editor.Codes
             "patch=1,EE,105B8E7A,extended,0000015E //UBE Balance" + Environment.NewLine +
             "patch=1,EE,105B8E76,extended,000002BC //LBE" + Environment.NewLine +
             "patch=1,EE,105B8E7C,extended,0000015E //LBE Balance" + Environment.NewLine +
-            "patch=1,EE,205B0044,extended,00000" + CreatePnach2.CharacterId("Shinkai") + " //Moves & Skin 1" + Environment.NewLine +
-            "patch=1,EE,2094A63C,extended,00000" + CreatePnach2.CharacterId("Shinkai") + " //Moves & Skin 2" + Environment.NewLine;
+            "patch=1,EE,205B0044,extended," + CreatePnach2.CharacterId("Shinkai") + " //Moves & Skin 1" + Environment.NewLine +
+            "patch=1,EE,2094A63C,extended," + CreatePnach2.CharacterId("Shinkai") + " //Moves & Skin 2" + Environment.NewLine;
 
             File.WriteAllText(SettingsClass.codeFilePath, baseCode, System.Text.Encoding.Unicode);
         }
@@ -516,7 +516,7 @@ namespace UR_pnach_editor.Codes
             StringBuilder lines = new StringBuilder();
             for (int address = first; address <= last; address += 2)
             {
-                lines.Append("patch=1,EE," + address.ToString("X8") + ",extended,00000" + valueString + Environment.NewLine);
+                lines.Append("patch=1,EE," + address.ToString("X8") + ",extended," + valueString + Environment.NewLine);
             }
             baseCode = lines.ToString();
 

@@ -63,11 +63,11 @@ namespace UR_pnach_editor.Codes
             }
 
             baseCode = "//P3" + Environment.NewLine +
-            "patch=1,EE,205B0044,extended,00000" + firstId + " //Moves & Skin 1" + Environment.NewLine +
-            "patch=1,EE,2094A63C,extended,00000" + firstId + " //Moves & Skin 2" + Environment.NewLine +
+            "patch=1,EE,205B0044,extended," + firstId + " //Moves & Skin 1" + Environment.NewLine +
+            "patch=1,EE,2094A63C,extended," + firstId + " //Moves & Skin 2" + Environment.NewLine +
             "//P4" + Environment.NewLine +
-            "patch=1,EE,205B9794,extended,00000" + secondId + " //Moves & Skin 1" + Environment.NewLine +
-            "patch=1,EE,2094A640,extended,00000" + secondId + " //Moves & Skin 2" + Environment.NewLine;
+            "patch=1,EE,205B9794,extended," + secondId + " //Moves & Skin 1" + Environment.NewLine +
+            "patch=1,EE,2094A640,extended," + secondId + " //Moves & Skin 2" + Environment.NewLine;
 
             File.WriteAllText(SettingsClass.codeFilePath, baseCode, System.Text.Encoding.Unicode);
         }
@@ -125,33 +125,33 @@ namespace UR_pnach_editor.Codes
             string valueString = CreatePnach3.CalculateString(value);
 
             baseCode = "//P1" + Environment.NewLine +
-            "patch=1,EE,105A6018,extended,00000" + valueString + " //STK" + Environment.NewLine +
-            "patch=1,EE,105A601A,extended,00000" + valueString + " //GRP" + Environment.NewLine +
-            "patch=1,EE,105A601C,extended,00000" + valueString + " //RGA" + Environment.NewLine +
-            "patch=1,EE,105A601E,extended,00000" + valueString + " //SPA" + Environment.NewLine +
-            "patch=1,EE,105A6020,extended,00000" + valueString + " //WPA" + Environment.NewLine +
-            "patch=1,EE,105A6022,extended,00000" + valueString + " //TGH" + Environment.NewLine +
+            "patch=1,EE,105A6018,extended," + valueString + " //STK" + Environment.NewLine +
+            "patch=1,EE,105A601A,extended," + valueString + " //GRP" + Environment.NewLine +
+            "patch=1,EE,105A601C,extended," + valueString + " //RGA" + Environment.NewLine +
+            "patch=1,EE,105A601E,extended," + valueString + " //SPA" + Environment.NewLine +
+            "patch=1,EE,105A6020,extended," + valueString + " //WPA" + Environment.NewLine +
+            "patch=1,EE,105A6022,extended," + valueString + " //TGH" + Environment.NewLine +
             "//P2" + Environment.NewLine +
-            "patch=1,EE,105AF768,extended,00000" + valueString + " //STK" + Environment.NewLine +
-            "patch=1,EE,105AF76A,extended,00000" + valueString + " //GRP" + Environment.NewLine +
-            "patch=1,EE,105AF76C,extended,00000" + valueString + " //RGA" + Environment.NewLine +
-            "patch=1,EE,105AF76E,extended,00000" + valueString + " //SPA" + Environment.NewLine +
-            "patch=1,EE,105AF770,extended,00000" + valueString + " //WPA" + Environment.NewLine +
-            "patch=1,EE,105AF772,extended,00000" + valueString + " //TGH" + Environment.NewLine +
+            "patch=1,EE,105AF768,extended," + valueString + " //STK" + Environment.NewLine +
+            "patch=1,EE,105AF76A,extended," + valueString + " //GRP" + Environment.NewLine +
+            "patch=1,EE,105AF76C,extended," + valueString + " //RGA" + Environment.NewLine +
+            "patch=1,EE,105AF76E,extended," + valueString + " //SPA" + Environment.NewLine +
+            "patch=1,EE,105AF770,extended," + valueString + " //WPA" + Environment.NewLine +
+            "patch=1,EE,105AF772,extended," + valueString + " //TGH" + Environment.NewLine +
             "//P3" + Environment.NewLine +
-            "patch=1,EE,105B8EB8,extended,00000" + valueString + " //STK" + Environment.NewLine +
-            "patch=1,EE,105B8EBA,extended,00000" + valueString + " //GRP" + Environment.NewLine +
-            "patch=1,EE,105B8EBC,extended,00000" + valueString + " //RGA" + Environment.NewLine +
-            "patch=1,EE,105B8EBE,extended,00000" + valueString + " //SPA" + Environment.NewLine +
-            "patch=1,EE,105B8EC0,extended,00000" + valueString + " //WPA" + Environment.NewLine +
-            "patch=1,EE,105B8EC2,extended,00000" + valueString + " //TGH" + Environment.NewLine +
+            "patch=1,EE,105B8EB8,extended," + valueString + " //STK" + Environment.NewLine +
+            "patch=1,EE,105B8EBA,extended," + valueString + " //GRP" + Environment.NewLine +
+            "patch=1,EE,105B8EBC,extended," + valueString + " //RGA" + Environment.NewLine +
+            "patch=1,EE,105B8EBE,extended," + valueString + " //SPA" + Environment.NewLine +
+            "patch=1,EE,105B8EC0,extended," + valueString + " //WPA" + Environment.NewLine +
+            "patch=1,EE,105B8EC2,extended," + valueString + " //TGH" + Environment.NewLine +
             "//P4" + Environment.NewLine +
-            "patch=1,EE,105C2608,extended,00000" + valueString + " //STK" + Environment.NewLine +
-            "patch=1,EE,105C260A,extended,00000" + valueString + " //GRP" + Environment.NewLine +
-            "patch=1,EE,105C260C,extended,00000" + valueString + " //RGA" + Environment.NewLine +
-            "patch=1,EE,105C260E,extended,00000" + valueString + " //SPA" + Environment.NewLine +
-            "patch=1,EE,105C2610,extended,00000" + valueString + " //WPA" + Environment.NewLine +
-            "patch=1,EE,105C2612,extended,00000" + valueString + " //TGH" + Environment.NewLine;
+            "patch=1,EE,105C2608,extended," + valueString + " //STK" + Environment.NewLine +
+            "patch=1,EE,105C260A,extended," + valueString + " //GRP" + Environment.NewLine +
+            "patch=1,EE,105C260C,extended," + valueString + " //RGA" + Environment.NewLine +
+            "patch=1,EE,105C260E,extended," + valueString + " //SPA" + Environment.NewLine +
+            "patch=1,EE,105C2610,extended," + valueString + " //WPA" + Environment.NewLine +
+            "patch=1,EE,105C2612,extended," + valueString + " //TGH" + Environment.NewLine;
 
             File.WriteAllText(SettingsClass.codeFilePath, baseCode, System.Text.Encoding.Unicode);
         }
@@ -179,8 +179,8 @@ namespace UR_pnach_editor.Codes
             "patch=1,EE,105B8E7A,extended,0000012C //UBE Balance" + Environment.NewLine +
             "patch=1,EE,105B8E76,extended,00000226 //LBE" + Environment.NewLine +
             "patch=1,EE,105B8E7C,extended,00000113 //LBE Balance" + Environment.NewLine +
-            "patch=1,EE,205B0044,extended,00000" + CharacterId("Brad Hawk") + " //Moves & Skin 1" + Environment.NewLine +
-            "patch=1,EE,2094A63C,extended,00000" + CharacterId("Brad Hawk") + " //Moves & Skin 2" + Environment.NewLine;
+            "patch=1,EE,205B0044,extended," + CharacterId("Brad Hawk") + " //Moves & Skin 1" + Environment.NewLine +
+            "patch=1,EE,2094A63C,extended," + CharacterId("Brad Hawk") + " //Moves & Skin 2" + Environment.NewLine;
 
             File.WriteAllText(SettingsClass.codeFilePath, baseCode, System.Text.Encoding.Unicode);
         }
@@ -208,8 +208,8 @@ namespace UR_pnach_editor.Codes
             "patch=1,EE,105B8E7A,extended,00000113 //UBE Balance" + Environment.NewLine +
             "patch=1,EE,105B8E76,extended,000001F4 //LBE" + Environment.NewLine +
             "patch=1,EE,105B8E7C,extended,000000FA //LBE Balance" + Environment.NewLine +
-            "patch=1,EE,205B0044,extended,00000" + CharacterId("KG") + " //Moves & Skin 1" + Environment.NewLine +
-            "patch=1,EE,2094A63C,extended,00000" + CharacterId("KG") + " //Moves & Skin 2" + Environment.NewLine +
+            "patch=1,EE,205B0044,extended," + CharacterId("KG") + " //Moves & Skin 1" + Environment.NewLine +
+            "patch=1,EE,2094A63C,extended," + CharacterId("KG") + " //Moves & Skin 2" + Environment.NewLine +
             "//P4" + Environment.NewLine +
             "patch=1,EE,105C2608,extended,00000640 //STK" + Environment.NewLine +
             "patch=1,EE,105C260A,extended,000005DC //GRP" + Environment.NewLine +
@@ -223,8 +223,8 @@ namespace UR_pnach_editor.Codes
             "patch=1,EE,105C25CA,extended,000000FA //UBE Balance" + Environment.NewLine +
             "patch=1,EE,105C25C6,extended,000001C2 //LBE" + Environment.NewLine +
             "patch=1,EE,105C25CC,extended,000000E1 //LBE Balance" + Environment.NewLine +
-            "patch=1,EE,205B9794,extended,00000" + CharacterId("Bordin") + " //Moves & Skin 1" + Environment.NewLine +
-            "patch=1,EE,2094A640,extended,00000" + CharacterId("Bordin") + " //Moves & Skin 2" + Environment.NewLine;
+            "patch=1,EE,205B9794,extended," + CharacterId("Bordin") + " //Moves & Skin 1" + Environment.NewLine +
+            "patch=1,EE,2094A640,extended," + CharacterId("Bordin") + " //Moves & Skin 2" + Environment.NewLine;
 
             File.WriteAllText(SettingsClass.codeFilePath, baseCode, System.Text.Encoding.Unicode);
         }
@@ -279,8 +279,8 @@ namespace UR_pnach_editor.Codes
             "patch=1,EE,105B8E7A,extended,000000E1 //UBE Balance" + Environment.NewLine +
             "patch=1,EE,105B8E76,extended,00000190 //LBE" + Environment.NewLine +
             "patch=1,EE,105B8E7C,extended,000000C8 //LBE Balance" + Environment.NewLine +
-            "patch=1,EE,205B0044,extended,00000" + CharacterId("Sorin") + " //Moves & Skin 1" + Environment.NewLine +
-            "patch=1,EE,2094A63C,extended,00000" + CharacterId("Sorin") + " //Moves & Skin 2" + Environment.NewLine +
+            "patch=1,EE,205B0044,extended," + CharacterId("Sorin") + " //Moves & Skin 1" + Environment.NewLine +
+            "patch=1,EE,2094A63C,extended," + CharacterId("Sorin") + " //Moves & Skin 2" + Environment.NewLine +
             "//P4" + Environment.NewLine +
             "patch=1,EE,105C2608,extended,00000514 //STK" + Environment.NewLine +
             "patch=1,EE,105C260A,extended,000004B0 //GRP" + Environment.NewLine +
@@ -294,8 +294,8 @@ namespace UR_pnach_editor.Codes
             "patch=1,EE,105C25CA,extended,000000E1 //UBE Balance" + Environment.NewLine +
             "patch=1,EE,105C25C6,extended,000001C2 //LBE" + Environment.NewLine +
             "patch=1,EE,105C25CC,extended,000000E1 //LBE Balance" + Environment.NewLine +
-            "patch=1,EE,205B9794,extended,00000" + CharacterId("Nash") + " //Moves & Skin 1" + Environment.NewLine +
-            "patch=1,EE,2094A640,extended,00000" + CharacterId("Nash") + " //Moves & Skin 2" + Environment.NewLine;
+            "patch=1,EE,205B9794,extended," + CharacterId("Nash") + " //Moves & Skin 1" + Environment.NewLine +
+            "patch=1,EE,2094A640,extended," + CharacterId("Nash") + " //Moves & Skin 2" + Environment.NewLine;
 
             File.WriteAllText(SettingsClass.codeFilePath, baseCode, System.Text.Encoding.Unicode);
         }

@@ -56,8 +56,7 @@ namespace UR_pnach_editor.Codes
             string P4toP3 = "";
 
             // Fighter 1 block. Each value becomes a hex field through CalculateString, which pads
-            // to at least three digits so that the "00000" prefix below completes an
-            // eight-character value. For example, STK1 = 1000 gives "3E8" and the line value
+            // it to the eight characters of a line's value. For example, STK1 = 1000 gives
             // 000003E8.
             if (modifyP1)
             {
@@ -86,18 +85,18 @@ namespace UR_pnach_editor.Codes
                 // and each balance is six bytes past its main entry. Every line ends with
                 // Environment.NewLine, so the line ending follows the running platform.
                 P1toP3 = "//P1" + Environment.NewLine +
-                "patch=1,EE,105A6018,extended,00000" + STK1_string + " //STK" + Environment.NewLine +
-                "patch=1,EE,105A601A,extended,00000" + GRP1_string + " //GRP" + Environment.NewLine +
-                "patch=1,EE,105A601C,extended,00000" + RGA1_string + " //RGA" + Environment.NewLine +
-                "patch=1,EE,105A601E,extended,00000" + SPA1_string + " //SPA" + Environment.NewLine +
-                "patch=1,EE,105A6020,extended,00000" + WPA1_string + " //WPA" + Environment.NewLine +
-                "patch=1,EE,105A6022,extended,00000" + TGH1_string + " //TGH" + Environment.NewLine +
-                "patch=1,EE,105A5FD2,extended,00000" + HDE1_string + " //HDE" + Environment.NewLine +
-                "patch=1,EE,105A5FD8,extended,00000" + HDE1_string_balance + " //HDE Balance" + Environment.NewLine +
-                "patch=1,EE,105A5FD4,extended,00000" + UBE1_string + " //UBE" + Environment.NewLine +
-                "patch=1,EE,105A5FDA,extended,00000" + UBE1_string_balance + " //UBE Balance" + Environment.NewLine +
-                "patch=1,EE,105A5FD6,extended,00000" + LBE1_string + " //LBE" + Environment.NewLine +
-                "patch=1,EE,105A5FDC,extended,00000" + LBE1_string_balance + " //LBE Balance" + Environment.NewLine;
+                "patch=1,EE,105A6018,extended," + STK1_string + " //STK" + Environment.NewLine +
+                "patch=1,EE,105A601A,extended," + GRP1_string + " //GRP" + Environment.NewLine +
+                "patch=1,EE,105A601C,extended," + RGA1_string + " //RGA" + Environment.NewLine +
+                "patch=1,EE,105A601E,extended," + SPA1_string + " //SPA" + Environment.NewLine +
+                "patch=1,EE,105A6020,extended," + WPA1_string + " //WPA" + Environment.NewLine +
+                "patch=1,EE,105A6022,extended," + TGH1_string + " //TGH" + Environment.NewLine +
+                "patch=1,EE,105A5FD2,extended," + HDE1_string + " //HDE" + Environment.NewLine +
+                "patch=1,EE,105A5FD8,extended," + HDE1_string_balance + " //HDE Balance" + Environment.NewLine +
+                "patch=1,EE,105A5FD4,extended," + UBE1_string + " //UBE" + Environment.NewLine +
+                "patch=1,EE,105A5FDA,extended," + UBE1_string_balance + " //UBE Balance" + Environment.NewLine +
+                "patch=1,EE,105A5FD6,extended," + LBE1_string + " //LBE" + Environment.NewLine +
+                "patch=1,EE,105A5FDC,extended," + LBE1_string_balance + " //LBE Balance" + Environment.NewLine;
             }
 
             // Fighter 2 repeats fighter 1's steps with every address moved up by 0x9750. The stat
@@ -125,18 +124,18 @@ namespace UR_pnach_editor.Codes
                 // Offsets inside this block match fighter 1 field for field, so any field added to
                 // one block has to be added to all four at the same relative position.
                 P2toP3 = "//P2" + Environment.NewLine +
-                "patch=1,EE,105AF768,extended,00000" + STK2_string + " //STK" + Environment.NewLine +
-                "patch=1,EE,105AF76A,extended,00000" + GRP2_string + " //GRP" + Environment.NewLine +
-                "patch=1,EE,105AF76C,extended,00000" + RGA2_string + " //RGA" + Environment.NewLine +
-                "patch=1,EE,105AF76E,extended,00000" + SPA2_string + " //SPA" + Environment.NewLine +
-                "patch=1,EE,105AF770,extended,00000" + WPA2_string + " //WPA" + Environment.NewLine +
-                "patch=1,EE,105AF772,extended,00000" + TGH2_string + " //TGH" + Environment.NewLine +
-                "patch=1,EE,105AF722,extended,00000" + HDE2_string + " //HDE" + Environment.NewLine +
-                "patch=1,EE,105AF728,extended,00000" + HDE2_string_balance + " //HDE Balance" + Environment.NewLine +
-                "patch=1,EE,105AF724,extended,00000" + UBE2_string + " //UBE" + Environment.NewLine +
-                "patch=1,EE,105AF72A,extended,00000" + UBE2_string_balance + " //UBE Balance" + Environment.NewLine +
-                "patch=1,EE,105AF726,extended,00000" + LBE2_string + " //LBE" + Environment.NewLine +
-                "patch=1,EE,105AF72C,extended,00000" + LBE2_string_balance + " //LBE Balance" + Environment.NewLine;
+                "patch=1,EE,105AF768,extended," + STK2_string + " //STK" + Environment.NewLine +
+                "patch=1,EE,105AF76A,extended," + GRP2_string + " //GRP" + Environment.NewLine +
+                "patch=1,EE,105AF76C,extended," + RGA2_string + " //RGA" + Environment.NewLine +
+                "patch=1,EE,105AF76E,extended," + SPA2_string + " //SPA" + Environment.NewLine +
+                "patch=1,EE,105AF770,extended," + WPA2_string + " //WPA" + Environment.NewLine +
+                "patch=1,EE,105AF772,extended," + TGH2_string + " //TGH" + Environment.NewLine +
+                "patch=1,EE,105AF722,extended," + HDE2_string + " //HDE" + Environment.NewLine +
+                "patch=1,EE,105AF728,extended," + HDE2_string_balance + " //HDE Balance" + Environment.NewLine +
+                "patch=1,EE,105AF724,extended," + UBE2_string + " //UBE" + Environment.NewLine +
+                "patch=1,EE,105AF72A,extended," + UBE2_string_balance + " //UBE Balance" + Environment.NewLine +
+                "patch=1,EE,105AF726,extended," + LBE2_string + " //LBE" + Environment.NewLine +
+                "patch=1,EE,105AF72C,extended," + LBE2_string_balance + " //LBE Balance" + Environment.NewLine;
             }
 
             // Fighter 3 sits another 0x9750 higher, with stats from 105B8EB8 and endurance from
@@ -162,18 +161,18 @@ namespace UR_pnach_editor.Codes
                 // The //P3 header and the // labels go into the file as plain text next to the
                 // values; they mark each block and field but carry no value themselves.
                 P3toP3 = "//P3" + Environment.NewLine +
-                "patch=1,EE,105B8EB8,extended,00000" + STK3_string + " //STK" + Environment.NewLine +
-                "patch=1,EE,105B8EBA,extended,00000" + GRP3_string + " //GRP" + Environment.NewLine +
-                "patch=1,EE,105B8EBC,extended,00000" + RGA3_string + " //RGA" + Environment.NewLine +
-                "patch=1,EE,105B8EBE,extended,00000" + SPA3_string + " //SPA" + Environment.NewLine +
-                "patch=1,EE,105B8EC0,extended,00000" + WPA3_string + " //WPA" + Environment.NewLine +
-                "patch=1,EE,105B8EC2,extended,00000" + TGH3_string + " //TGH" + Environment.NewLine +
-                "patch=1,EE,105B8E72,extended,00000" + HDE3_string + " //HDE" + Environment.NewLine +
-                "patch=1,EE,105B8E78,extended,00000" + HDE3_string_balance + " //HDE Balance" + Environment.NewLine +
-                "patch=1,EE,105B8E74,extended,00000" + UBE3_string + " //UBE" + Environment.NewLine +
-                "patch=1,EE,105B8E7A,extended,00000" + UBE3_string_balance + " //UBE Balance" + Environment.NewLine +
-                "patch=1,EE,105B8E76,extended,00000" + LBE3_string + " //LBE" + Environment.NewLine +
-                "patch=1,EE,105B8E7C,extended,00000" + LBE3_string_balance + " //LBE Balance" + Environment.NewLine;
+                "patch=1,EE,105B8EB8,extended," + STK3_string + " //STK" + Environment.NewLine +
+                "patch=1,EE,105B8EBA,extended," + GRP3_string + " //GRP" + Environment.NewLine +
+                "patch=1,EE,105B8EBC,extended," + RGA3_string + " //RGA" + Environment.NewLine +
+                "patch=1,EE,105B8EBE,extended," + SPA3_string + " //SPA" + Environment.NewLine +
+                "patch=1,EE,105B8EC0,extended," + WPA3_string + " //WPA" + Environment.NewLine +
+                "patch=1,EE,105B8EC2,extended," + TGH3_string + " //TGH" + Environment.NewLine +
+                "patch=1,EE,105B8E72,extended," + HDE3_string + " //HDE" + Environment.NewLine +
+                "patch=1,EE,105B8E78,extended," + HDE3_string_balance + " //HDE Balance" + Environment.NewLine +
+                "patch=1,EE,105B8E74,extended," + UBE3_string + " //UBE" + Environment.NewLine +
+                "patch=1,EE,105B8E7A,extended," + UBE3_string_balance + " //UBE Balance" + Environment.NewLine +
+                "patch=1,EE,105B8E76,extended," + LBE3_string + " //LBE" + Environment.NewLine +
+                "patch=1,EE,105B8E7C,extended," + LBE3_string_balance + " //LBE Balance" + Environment.NewLine;
             }
 
 
@@ -200,18 +199,18 @@ namespace UR_pnach_editor.Codes
                 // The blocks are later concatenated with no separator, so each block's own
                 // trailing newline is what puts the next //P header on its own line.
                 P4toP3 = "//P4" + Environment.NewLine +
-                "patch=1,EE,105C2608,extended,00000" + STK4_string + " //STK" + Environment.NewLine +
-                "patch=1,EE,105C260A,extended,00000" + GRP4_string + " //GRP" + Environment.NewLine +
-                "patch=1,EE,105C260C,extended,00000" + RGA4_string + " //RGA" + Environment.NewLine +
-                "patch=1,EE,105C260E,extended,00000" + SPA4_string + " //SPA" + Environment.NewLine +
-                "patch=1,EE,105C2610,extended,00000" + WPA4_string + " //WPA" + Environment.NewLine +
-                "patch=1,EE,105C2612,extended,00000" + TGH4_string + " //TGH" + Environment.NewLine +
-                "patch=1,EE,105C25C2,extended,00000" + HDE4_string + " //HDE" + Environment.NewLine +
-                "patch=1,EE,105C25C8,extended,00000" + HDE4_string_balance + " //HDE Balance" + Environment.NewLine +
-                "patch=1,EE,105C25C4,extended,00000" + UBE4_string + " //UBE" + Environment.NewLine +
-                "patch=1,EE,105C25CA,extended,00000" + UBE4_string_balance + " //UBE Balance" + Environment.NewLine +
-                "patch=1,EE,105C25C6,extended,00000" + LBE4_string + " //LBE" + Environment.NewLine +
-                "patch=1,EE,105C25CC,extended,00000" + LBE4_string_balance + " //LBE Balance" + Environment.NewLine;
+                "patch=1,EE,105C2608,extended," + STK4_string + " //STK" + Environment.NewLine +
+                "patch=1,EE,105C260A,extended," + GRP4_string + " //GRP" + Environment.NewLine +
+                "patch=1,EE,105C260C,extended," + RGA4_string + " //RGA" + Environment.NewLine +
+                "patch=1,EE,105C260E,extended," + SPA4_string + " //SPA" + Environment.NewLine +
+                "patch=1,EE,105C2610,extended," + WPA4_string + " //WPA" + Environment.NewLine +
+                "patch=1,EE,105C2612,extended," + TGH4_string + " //TGH" + Environment.NewLine +
+                "patch=1,EE,105C25C2,extended," + HDE4_string + " //HDE" + Environment.NewLine +
+                "patch=1,EE,105C25C8,extended," + HDE4_string_balance + " //HDE Balance" + Environment.NewLine +
+                "patch=1,EE,105C25C4,extended," + UBE4_string + " //UBE" + Environment.NewLine +
+                "patch=1,EE,105C25CA,extended," + UBE4_string_balance + " //UBE Balance" + Environment.NewLine +
+                "patch=1,EE,105C25C6,extended," + LBE4_string + " //LBE" + Environment.NewLine +
+                "patch=1,EE,105C25CC,extended," + LBE4_string_balance + " //LBE Balance" + Environment.NewLine;
             }
 
 
@@ -227,12 +226,9 @@ namespace UR_pnach_editor.Codes
         }
 
         /// <summary>
-        /// Formats an int as uppercase hex with no prefix and a minimum of three digits. For
-        /// example, 10 becomes "A", then "0A", then "00A"; 255 becomes "FF", then "0FF"; 1000 is
-        /// already "3E8" and passes through. Values of 0x1000 or more keep all their digits, and a
-        /// negative input yields the eight-digit two's-complement form, because padding only ever
-        /// adds zeros. Callers prefix five zeros, which gives an eight-character field exactly when
-        /// this returns three digits.
+        /// Formats an int as the eight-digit uppercase hex value of a patch line, with no prefix.
+        /// For example, 10 becomes "0000000A" and 5000 "00001388"; a negative input yields its
+        /// two's-complement form, so -1 becomes "FFFFFFFF".
         /// </summary>
         public static string CalculateString(int inputValue)
         {
@@ -245,8 +241,8 @@ namespace UR_pnach_editor.Codes
             // If the length of the hexadecimal string is now 2, pad it with leading zeros to make it 3 characters long
             if (newString.Length == 2) { newString = newString.PadLeft(3, '0'); }
 
-            // Return the final hexadecimal string
-            return newString;
+            // Pad to the eight digits of a patch line's value and return it
+            return newString.PadLeft(8, '0');
         }
         /// <summary>
         /// Preset that writes a fighter 3 block only, with no lines for P1, P2 or P4. Besides the
