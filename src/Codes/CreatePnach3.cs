@@ -69,9 +69,9 @@ namespace UR_pnach_editor.Codes
                 string WPA1_string = CalculateString(WPA1);
                 string TGH1_string = CalculateString(TGH1);
 
-                // Endurance example: HDE1 = 800 gives 800 / 2 = 400, which becomes "190" for the
-                // main entry, and 800 / 4 = 200, which becomes "C8" and then "0C8" for the
-                // balance. Odd inputs truncate: HDE1 = 7 gives 3 and 1.
+                // Endurance example: HDE1 = 800 gives 800 / 2 = 400, which becomes "00000190" for
+                // the main entry, and 800 / 4 = 200, which becomes "000000C8" for the balance.
+                // Odd inputs truncate: HDE1 = 7 gives 3 and 1.
                 string HDE1_string = CalculateString(HDE1 / 2);
                 string HDE1_string_balance = CalculateString(HDE1 / 4);
                 string UBE1_string = CalculateString(UBE1 / 2);
@@ -113,7 +113,7 @@ namespace UR_pnach_editor.Codes
                 string TGH2_string = CalculateString(TGH2);
 
                 // Same split as for fighter 1: the main entry is HDE2 / 2 and the balance is HDE2
-                // / 4. For example, 345 gives 172 ("0AC") and 86 ("056").
+                // / 4. For example, 345 gives 172 ("000000AC") and 86 ("00000056").
                 string HDE2_string = CalculateString(HDE2 / 2);
                 string HDE2_string_balance = CalculateString(HDE2 / 4);
                 string UBE2_string = CalculateString(UBE2 / 2);
@@ -149,8 +149,8 @@ namespace UR_pnach_editor.Codes
                 string WPA3_string = CalculateString(WPA3);
                 string TGH3_string = CalculateString(TGH3);
 
-                // Example: HDE3 = 400 gives a main entry of 200 ("0C8") and a balance of 100
-                // ("064").
+                // Example: HDE3 = 400 gives a main entry of 200 ("000000C8") and a balance of 100
+                // ("00000064").
                 string HDE3_string = CalculateString(HDE3 / 2);
                 string HDE3_string_balance = CalculateString(HDE3 / 4);
                 string UBE3_string = CalculateString(UBE3 / 2);
