@@ -50,10 +50,10 @@ namespace UR_pnach_editor.Codes
             // Each fighter's block starts empty and stays empty when its flag is false, so the
             // final concatenation simply drops that fighter. With all four flags false, the file
             // is still written but holds no patch lines.
-            string P1toP3 = "";
-            string P2toP3 = "";
-            string P3toP3 = "";
-            string P4toP3 = "";
+            string P1Code = "";
+            string P2Code = "";
+            string P3Code = "";
+            string P4Code = "";
 
             // Fighter 1 block. Each value becomes a hex field through CalculateString, which pads
             // it to the eight characters of a line's value. For example, STK1 = 1000 gives
@@ -84,7 +84,7 @@ namespace UR_pnach_editor.Codes
                 // endurance entries sit 0x46 lower: HDE, UBE and LBE are at 105A5FD2, +2 and +4,
                 // and each balance is six bytes past its main entry. Every line ends with
                 // Environment.NewLine, so the line ending follows the running platform.
-                P1toP3 = "//P1" + Environment.NewLine +
+                P1Code = "//P1" + Environment.NewLine +
                 "patch=1,EE,105A6018,extended," + STK1_string + " //STK" + Environment.NewLine +
                 "patch=1,EE,105A601A,extended," + GRP1_string + " //GRP" + Environment.NewLine +
                 "patch=1,EE,105A601C,extended," + RGA1_string + " //RGA" + Environment.NewLine +
@@ -123,7 +123,7 @@ namespace UR_pnach_editor.Codes
 
                 // Offsets inside this block match fighter 1 field for field, so any field added to
                 // one block has to be added to all four at the same relative position.
-                P2toP3 = "//P2" + Environment.NewLine +
+                P2Code = "//P2" + Environment.NewLine +
                 "patch=1,EE,105AF768,extended," + STK2_string + " //STK" + Environment.NewLine +
                 "patch=1,EE,105AF76A,extended," + GRP2_string + " //GRP" + Environment.NewLine +
                 "patch=1,EE,105AF76C,extended," + RGA2_string + " //RGA" + Environment.NewLine +
@@ -160,7 +160,7 @@ namespace UR_pnach_editor.Codes
 
                 // The //P3 header and the // labels go into the file as plain text next to the
                 // values; they mark each block and field but carry no value themselves.
-                P3toP3 = "//P3" + Environment.NewLine +
+                P3Code = "//P3" + Environment.NewLine +
                 "patch=1,EE,105B8EB8,extended," + STK3_string + " //STK" + Environment.NewLine +
                 "patch=1,EE,105B8EBA,extended," + GRP3_string + " //GRP" + Environment.NewLine +
                 "patch=1,EE,105B8EBC,extended," + RGA3_string + " //RGA" + Environment.NewLine +
@@ -198,7 +198,7 @@ namespace UR_pnach_editor.Codes
 
                 // The blocks are later concatenated with no separator, so each block's own
                 // trailing newline is what puts the next //P header on its own line.
-                P4toP3 = "//P4" + Environment.NewLine +
+                P4Code = "//P4" + Environment.NewLine +
                 "patch=1,EE,105C2608,extended," + STK4_string + " //STK" + Environment.NewLine +
                 "patch=1,EE,105C260A,extended," + GRP4_string + " //GRP" + Environment.NewLine +
                 "patch=1,EE,105C260C,extended," + RGA4_string + " //RGA" + Environment.NewLine +
@@ -216,7 +216,7 @@ namespace UR_pnach_editor.Codes
 
             // Blocks are always joined in fighter order P1 to P4, whichever flags are set, and the
             // result replaces baseCode entirely.
-            baseCode = P1toP3 + P2toP3 + P3toP3 + P4toP3;
+            baseCode = P1Code + P2Code + P3Code + P4Code;
 
 
             // Encoding.Unicode writes UTF-16 little-endian text with a byte-order mark. Every
