@@ -232,17 +232,17 @@ namespace UR_pnach_editor.Codes
         /// </summary>
         public static string CalculateString(int inputValue)
         {
-            // Convert the input value to hexadecimal and store it in newString
-            string newString = inputValue.ToString("X");
+            // Convert the input value to hexadecimal and store it in hexString
+            string hexString = inputValue.ToString("X");
 
             // If the length of the hexadecimal string is 1, pad it with leading zeros to make it 2 characters long
-            if (newString.Length == 1) { newString = newString.PadLeft(2, '0'); }
+            if (hexString.Length == 1) { hexString = hexString.PadLeft(2, '0'); }
 
             // If the length of the hexadecimal string is now 2, pad it with leading zeros to make it 3 characters long
-            if (newString.Length == 2) { newString = newString.PadLeft(3, '0'); }
+            if (hexString.Length == 2) { hexString = hexString.PadLeft(3, '0'); }
 
             // Pad to the eight digits of a patch line's value and return it
-            return newString.PadLeft(8, '0');
+            return hexString.PadLeft(8, '0');
         }
         /// <summary>
         /// Preset that writes a fighter 3 block only, with no lines for P1, P2 or P4. Besides the
