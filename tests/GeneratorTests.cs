@@ -30,7 +30,7 @@ namespace UR_pnach_editor.Tests
 
         public GeneratorTests()
         {
-            SettingsClass.codeFilePath = Path.Combine(folder, SettingsClass.newPnach);
+            SettingsClass.codeFilePath = Path.Combine(folder, SettingsClass.pnachFileName);
         }
 
         public void Dispose()
@@ -230,7 +230,7 @@ namespace UR_pnach_editor.Tests
         [Fact]
         public void GeneratorThrowsWhenTheSavedFolderIsMissing()
         {
-            SettingsClass.codeFilePath = Path.Combine(folder, "missing", SettingsClass.newPnach);
+            SettingsClass.codeFilePath = Path.Combine(folder, "missing", SettingsClass.pnachFileName);
 
             Assert.Throws<DirectoryNotFoundException>(() => CreatePnach3.GirlsPower());
         }

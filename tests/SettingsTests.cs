@@ -18,7 +18,7 @@ namespace UR_pnach_editor.Tests
             SettingsClass.LoadData();
 
             Assert.Equal(folder, SettingsClass.codeFolderPath);
-            Assert.Equal(Path.Combine(folder, SettingsClass.newPnach), SettingsClass.codeFilePath);
+            Assert.Equal(Path.Combine(folder, SettingsClass.pnachFileName), SettingsClass.codeFilePath);
         }
     }
 }

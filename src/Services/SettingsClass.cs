@@ -16,11 +16,11 @@ namespace UR_pnach_editor.Services
         /// <summary>
         /// Fixed name of the written file, joined to the folder.
         /// </summary>
-        public const string newPnach = "codes.pnach";
+        public const string pnachFileName = "codes.pnach";
 
         public static string codeFolderPath = "";
 
-        public static string codeFilePath = newPnach;
+        public static string codeFilePath = pnachFileName;
 
         /// <summary>
         /// Holds the saved folder as plain text.
@@ -43,7 +43,7 @@ namespace UR_pnach_editor.Services
             if (File.Exists(settingsFile))
             {
                 codeFolderPath = File.ReadAllText(settingsFile);
-                codeFilePath = Path.Combine(codeFolderPath, newPnach);
+                codeFilePath = Path.Combine(codeFolderPath, pnachFileName);
             }
         }
     }

@@ -234,8 +234,8 @@ public partial class MainView : UserControl
         // box is what gets saved.
         SettingsClass.codeFolderPath = viewModel.FolderPath;
         // Path.Combine adds a separator only where the folder lacks one, so D:\codes and D:\codes\
-        // both yield D:\codes\ followed by the newPnach text.
-        SettingsClass.codeFilePath = System.IO.Path.Combine(viewModel.FolderPath, SettingsClass.newPnach);
+        // both yield D:\codes\ followed by the pnachFileName text.
+        SettingsClass.codeFilePath = System.IO.Path.Combine(viewModel.FolderPath, SettingsClass.pnachFileName);
         // Both path fields are set before SaveData so that the persisted data includes them, and
         // this handler never changes the displayed label.
         SettingsClass.SaveData();
